@@ -56,30 +56,32 @@ namespace Repair_Model.Tests
                 PropertyInfo dbNull = modelType.GetProperty("DBNull_" + name);
                 PropertyInfo isAssignment = modelType.GetProperty("IsAssignment_" + name);
                 object model = Activator.CreateInstance(modelType);
+                bool IsNull() => (bool)dbNull.GetValue(model);
+                bool IsAssigned() => (bool)isAssignment.GetValue(model);
                 AssertOthersUntouched(model, props, null);
 
                 dbNull.SetValue(model, true);
-                Assert.True(Flag(model, "DBNull_" + name), name);
-                Assert.True(Flag(model, "IsAssignment_" + name), name);
+                Assert.True(IsNull(), name);
+                Assert.True(IsAssigned(), name);
 
                 object value = Sample(prop.PropertyType);
                 prop.SetValue(model, value);
                 Assert.Equal(value, prop.GetValue(model));
-                Assert.True(Flag(model, "IsAssignment_" + name), name);
-                Assert.False(Flag(model, "DBNull_" + name), name);
+                Assert.True(IsAssigned(), name);
+                Assert.False(IsNull(), name);
 
                 dbNull.SetValue(model, true);
-                Assert.True(Flag(model, "DBNull_" + name), name);
+                Assert.True(IsNull(), name);
                 Assert.Equal(value, prop.GetValue(model));
 
                 TargetInvocationException thrown = Assert.Throws<TargetInvocationException>(() => dbNull.SetValue(model, false));
                 Assert.Equal(typeof(Exception), thrown.InnerException.GetType());
                 Assert.Contains("_DBNull_" + name + " ", thrown.InnerException.Message);
-                Assert.True(Flag(model, "DBNull_" + name), name);
+                Assert.True(IsNull(), name);
 
                 isAssignment.SetValue(model, false);
-                Assert.False(Flag(model, "IsAssignment_" + name), name);
-                Assert.True(Flag(model, "DBNull_" + name), name);
+                Assert.False(IsAssigned(), name);
+                Assert.True(IsNull(), name);
                 AssertOthersUntouched(model, props, prop);
             }
         }
